@@ -75,7 +75,7 @@ namespace Android.Content
 		static Android.App.Activity affichee;
 
 		public Context ApplicationContext => Android.App.Application.Context;
-		public string PackageName => (string)PackageManager.Manifeste().Attribute("package");
+		public string PackageName => (string)PackageManager.Manifeste.Attribute("package");
 		public PackageManager PackageManager => new PackageManager();
 
 		public object GetSystemService(string name)
@@ -122,14 +122,11 @@ namespace Android.Content.PM
 		/// <summary>
 		/// The installed package's manifest.
 		/// </summary>
-		internal static XElement Manifeste()
-		{
-			return XElement.Load(Path.Combine(AppContext.BaseDirectory, "Properties", "AndroidManifest.xml"));
-		}
+		internal static readonly XElement Manifeste = XElement.Load(Path.Combine(AppContext.BaseDirectory, "Properties", "AndroidManifest.xml"));
 
 		public PackageInfo GetPackageInfo(string packageName, int flags)
 		{
-			return new PackageInfo { VersionName = (string)Manifeste().Attribute(android + "versionName") };
+			return new PackageInfo { VersionName = (string)Manifeste.Attribute(android + "versionName") };
 		}
 	}
 
