@@ -30,7 +30,7 @@ namespace BELVATEC
         public static string Marque = "Inconnu";
         public static string Modele = "Inconnu";
         public static string Operateur = "Inconnu";
-        public static int ContenuActuel = 0;
+        public static int ContenuActuel = SPFX.Aucun;
         public static string TypeArticle = "XXX";
         public static string NumeroArticle = "XXXXX";
         public static string HeureArticle = "07/01/1969 20:50:00";
